@@ -14,7 +14,7 @@ namespace DNP3_Utility
             Application.EnableVisualStyles();
             // Must run before any window is created, so it comes before Application.Run.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            Application.Run(new Form3());
         }
     }
 }
