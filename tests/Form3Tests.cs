@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DNP3_Utility;
@@ -163,7 +164,7 @@ namespace NetworkConfiguration.Tests
             Click(form, "BTN_Connect");
 
             Assert.Equal(0, Boxes(form.Close));
-            Assert.Equal("exit", Received()[7]);
+            Assert.Equal("exit", Received().Last());
         }
     }
 }
