@@ -19,7 +19,7 @@ namespace NetworkConfiguration.Tests
         Process device;
         Thread reader;
         List<string> commands = new List<string>();
-        Form3 form = new Form3();
+        Form3 form;
 
         public Form3Tests()
         {
@@ -33,8 +33,18 @@ namespace NetworkConfiguration.Tests
             reader = new Thread(() => { string line; while ((line = device.StandardOutput.ReadLine()) != null) commands.Add(line); });
             reader.Start();
 
-            form.Show();
-            Find<TextBox>(form, "TB_HostIP").Text = "127.0.0.1";
+            form = Open();
+        }
+
+        /// <summary>
+        /// Shows a new Form3 with 127.0.0.1 typed in its IP box.
+        /// </summary>
+        static Form3 Open()
+        {
+            Form3 shown = new Form3();
+            shown.Show();
+            Find<TextBox>(shown, "TB_HostIP").Text = "127.0.0.1";
+            return shown;
         }
 
         public void Dispose()
@@ -133,9 +143,7 @@ namespace NetworkConfiguration.Tests
             Assert.True(Find<Button>(form, "BTN_Connect").Enabled);
             Assert.Equal(0, Boxes(form.Close));
 
-            Form3 again = new Form3();
-            again.Show();
-            Find<TextBox>(again, "TB_HostIP").Text = "127.0.0.1";
+            Form3 again = Open();
             Click(again, "BTN_Connect");
             Assert.Equal("192.168.3.20", Find<TextBox>(again, "TB_IP2").Text);
             again.Close();
