@@ -80,8 +80,8 @@ namespace NetworkConfiguration.Tests
                 }
             };
             timer.Start();
-            action();
-            timer.Stop();
+            try { action(); }
+            finally { timer.Stop(); }
             return shown;
         }
 
@@ -91,6 +91,7 @@ namespace NetworkConfiguration.Tests
         List<string> Received()
         {
             device.Kill();
+            device.WaitForExit();
             reader.Join();
             return commands;
         }
