@@ -73,9 +73,11 @@ namespace DNP3_Utility
             string response = "";
             try
             {
-                // Replaces the previous client. Buttons are enabled only after every Get below
-                // succeeds, so a failed read leaves the form in its disconnected state.
+                // Replaces the previous client and closes it. Buttons are enabled only after every
+                // Get below succeeds, so a failed read leaves the form in its disconnected state.
+                TcpClient previous = client;
                 client = new TcpClient(TB_HostIP.Text, port);
+                previous.Close();
 
                 // IP
                 SendData(out response, "GetIP[1]");
@@ -117,8 +119,8 @@ namespace DNP3_Utility
                 // the form before ever connecting still works.
                 if (client.Connected)
                 {
-                    SendData(out response, "exit");
-                    client.Close();
+                    try { SendData(out response, "exit"); }
+                    finally { client.Close(); }
                 }
 
                 ControllUI(false);
@@ -158,13 +160,13 @@ namespace DNP3_Utility
         private void BTN_SetAll_Click(object sender, EventArgs e)
         {
             string response = "";
-            // Needs exactly four dot-separated parts, each no greater than 255 (0xFF).
+            // Needs exactly four dot-separated parts, each digits only and no greater than 255 (0xFF).
             string[] ipArrray = TB_IP1.Text.Split('.');
             if (ipArrray.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (int.Parse(ipArrray[i]) > 0xFF)
+                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong IP");
                         return;
@@ -182,7 +184,7 @@ namespace DNP3_Utility
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (int.Parse(ipArrray[i]) > 0xFF)
+                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong Mask");
                         return;
@@ -200,7 +202,7 @@ namespace DNP3_Utility
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (int.Parse(ipArrray[i]) > 0xFF)
+                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong Gateway");
                         return;
@@ -237,7 +239,7 @@ namespace DNP3_Utility
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (int.Parse(ipArrray[i]) > 0xFF)
+                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN2: Wrong IP");
                         return;
@@ -256,7 +258,7 @@ namespace DNP3_Utility
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (int.Parse(ipArrray[i]) > 0xFF)
+                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN2: Wrong Mask");
                         return;

@@ -157,6 +157,7 @@ namespace NetworkConfiguration.Tests
 
         [Theory]
         [InlineData("TB_GW1", "")]
+        [InlineData("TB_IP1", "192.168..10")]
         [InlineData("TB_IP2", "192.168.1.20")]
         public void SetAll_BadEntry_ShowsBoxAndSendsNothing(string name, string value)
         {
