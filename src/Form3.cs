@@ -161,12 +161,12 @@ namespace DNP3_Utility
         {
             string response = "";
             // Needs exactly four dot-separated parts, each digits only and no greater than 255 (0xFF).
-            string[] ipArrray = TB_IP1.Text.Split('.');
-            if (ipArrray.Length == 4)
+            string[] addressParts = TB_IP1.Text.Split('.');
+            if (addressParts.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
+                    if (!byte.TryParse(addressParts[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong IP");
                         return;
@@ -179,12 +179,12 @@ namespace DNP3_Utility
                 return;
             }
 
-            ipArrray = TB_MK1.Text.Split('.');
-            if (ipArrray.Length == 4)
+            addressParts = TB_MK1.Text.Split('.');
+            if (addressParts.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
+                    if (!byte.TryParse(addressParts[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong Mask");
                         return;
@@ -197,12 +197,12 @@ namespace DNP3_Utility
                 return;
             }
 
-            ipArrray = TB_GW1.Text.Split('.');
-            if (ipArrray.Length == 4)
+            addressParts = TB_GW1.Text.Split('.');
+            if (addressParts.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
+                    if (!byte.TryParse(addressParts[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN1: Wrong Gateway");
                         return;
@@ -216,14 +216,14 @@ namespace DNP3_Utility
             }
 
             // Needs exactly six colon-separated parts, each a hex byte, e.g. "00:1A:2B:3C:4D:5E".
-            ipArrray = TB_MC1.Text.Split(':');
-            if (ipArrray.Length == 6)
+            addressParts = TB_MC1.Text.Split(':');
+            if (addressParts.Length == 6)
             {
                 for (int i = 0; i < 6; i++)
                 {
                     try
                     {
-                        byte.Parse(ipArrray[i], System.Globalization.NumberStyles.HexNumber);
+                        byte.Parse(addressParts[i], System.Globalization.NumberStyles.HexNumber);
                     }
                     catch { MessageBox.Show("LAN1: Wrong MAC"); return; }
                 }
@@ -234,12 +234,12 @@ namespace DNP3_Utility
                 return;
             }
 
-            ipArrray = TB_IP2.Text.Split('.');
-            if (ipArrray.Length == 4)
+            addressParts = TB_IP2.Text.Split('.');
+            if (addressParts.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
+                    if (!byte.TryParse(addressParts[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN2: Wrong IP");
                         return;
@@ -253,12 +253,12 @@ namespace DNP3_Utility
             }
 
 
-            ipArrray = TB_MK2.Text.Split('.');
-            if (ipArrray.Length == 4)
+            addressParts = TB_MK2.Text.Split('.');
+            if (addressParts.Length == 4)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!byte.TryParse(ipArrray[i], System.Globalization.NumberStyles.None, null, out _))
+                    if (!byte.TryParse(addressParts[i], System.Globalization.NumberStyles.None, null, out _))
                     {
                         MessageBox.Show("LAN2: Wrong Mask");
                         return;
@@ -271,14 +271,14 @@ namespace DNP3_Utility
                 return;
             }
 
-            ipArrray = TB_MC2.Text.Split(':');
-            if (ipArrray.Length == 6)
+            addressParts = TB_MC2.Text.Split(':');
+            if (addressParts.Length == 6)
             {
                 for (int i = 0; i < 6; i++)
                 {
                     try
                     {
-                        byte.Parse(ipArrray[i], System.Globalization.NumberStyles.HexNumber);
+                        byte.Parse(addressParts[i], System.Globalization.NumberStyles.HexNumber);
                     }
                     catch { MessageBox.Show("LAN2: Wrong MAC"); return; }
                 }
