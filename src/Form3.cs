@@ -54,7 +54,7 @@ namespace DNP3_Utility
         /// <summary>
         /// Connect is enabled only while disconnected. Every other action button follows status.
         /// </summary>
-        private void ControllUI(bool status)
+        private void ControlUI(bool status)
         {
             if (status)
                 BTN_Connect.Enabled = false;
@@ -102,7 +102,7 @@ namespace DNP3_Utility
                 SendData(out response, "GetMC[2]");
                 TB_MC2.Text = response;
 
-                ControllUI(true);
+                ControlUI(true);
             }
             catch(Exception ex)
             {
@@ -123,7 +123,7 @@ namespace DNP3_Utility
                     finally { client.Close(); }
                 }
 
-                ControllUI(false);
+                ControlUI(false);
             }
             catch (Exception ex)
             {
@@ -347,7 +347,7 @@ namespace DNP3_Utility
         private void Form3_Load(object sender, EventArgs e)
         {
            
-            ControllUI(false);
+            ControlUI(false);
 
         }
 
@@ -362,7 +362,7 @@ namespace DNP3_Utility
             {
                 SendData(out response, "reboot");
                 client.Close();
-                ControllUI(false);
+                ControlUI(false);
             }
             catch(Exception ex)
             {
